@@ -8,7 +8,7 @@ namespace CxHDAudioAPILib
     /// Dispatch-only event interface: the library calls these members by DispId, so the DispId
     /// values must stay 1 and 2 whatever the methods are named.
     /// </summary>
-    [TypeLibType(4096)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [Guid("F06050C5-13F1-49F6-ABF6-B95D57774238")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [ComImport]
